@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Threading.Tasks;
 using Countdown_timer;
 using Xunit;
@@ -18,7 +19,10 @@ public class PageTests
         var page = Start();
         await Task.Delay(500);
         var left = DateTime.Parse("16:30:00") - DateTime.Now;
-        Assert.True((TimeSpan.Parse(page.Clock.Text) - left).Duration() < TimeSpan.FromSeconds(1));
+        Assert.True(left < TimeSpan.Zero || (TimeSpan.Parse(page.Clock.Text) - left).Duration() < TimeSpan.FromSeconds(1));
+        typeof(Page).GetField("theTime", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, "00:00:00");
+        await Task.Delay(500);
+        Assert.Equal("Go TIME!!", page.Clock.Text);
     }
 
     [Fact]
@@ -26,7 +30,7 @@ public class PageTests
     {
         var page = Start();
         var completed = false;
-        page.Storyboard2.Completed += (sender, e) => completed = true;
+        page.Storyboard2.Completed += (_, _) => completed = true;
         page.button.OnClick();
         await Task.Delay(500);
         Assert.True(completed);

@@ -1,15 +1,15 @@
-// Stand-in for Silverlight 2's runtime and browser plug-in, on the console.
+// Stand-in for the Silverlight 2 runtime.
 using System.Threading;
 namespace System.Windows
 {
-    public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
-    public class RoutedEventArgs : EventArgs
+    delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
+    class RoutedEventArgs : EventArgs
     {
     }
     public class StartupEventArgs : EventArgs
     {
     }
-    public record struct Duration(TimeSpan TimeSpan);
+    record struct Duration(TimeSpan TimeSpan);
     public class Application
     {
         public event EventHandler<StartupEventArgs> Startup;
@@ -36,14 +36,14 @@ namespace System.Windows.Controls
     public class UserControl
     {
     }
-    public class Grid
+    class Grid
     {
     }
-    public class TextBox
+    class TextBox
     {
         public string Text { get; set { field = value; Console.Write("\r{0,-20}", value); } }
     }
-    public class Button
+    class Button
     {
         public event RoutedEventHandler Click;
         public void OnClick()
@@ -54,7 +54,7 @@ namespace System.Windows.Controls
 }
 namespace System.Windows.Media.Animation
 {
-    public class Storyboard
+    class Storyboard
     {
         Timer timer;
         public Duration Duration { get; set; }
@@ -68,7 +68,4 @@ namespace System.Windows.Media.Animation
 }
 namespace System.Windows.Ink
 {
-    class Stroke
-    {
-    }
 }

@@ -1,4 +1,4 @@
-<!-- Stand-in for Silverlight's XAML compiler: writes the class's named fields. -->
+<!-- Stand-in for Silverlight's XAML compiler. -->
 <xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform" xmlns:x="http://schemas.microsoft.com/winfx/2006/xaml">
   <xsl:output method="text"/>
   <xsl:template match="/*">using System.Windows.Controls;
@@ -7,7 +7,7 @@ namespace <xsl:value-of select="substring-before(@x:Class, '.')"/>
 {
     partial class <xsl:value-of select="substring-after(@x:Class, '.')"/>
     {<xsl:for-each select="//*[@x:Name]">
-        internal <xsl:value-of select="concat(local-name(), ' ', @x:Name, ' = new ', local-name())"/>();</xsl:for-each>
+        internal <xsl:value-of select="concat(local-name(), ' ', @x:Name)"/> = new();</xsl:for-each>
         void InitializeComponent() { }
     }
 }

@@ -35,7 +35,7 @@ namespace Countdown_timer
             try
             {
                 Ts = System.DateTime.Parse(theTime) - System.DateTime.Now;
-                Clock.Text = Ts.ToString();
+                Clock.Text = Ts < TimeSpan.Zero ? "Go TIME!!" : Ts.ToString();
             }
             catch
             {
